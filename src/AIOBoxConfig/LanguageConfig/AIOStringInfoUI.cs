@@ -3737,7 +3737,7 @@ namespace LanguageSetting
         {
             get
             {
-                return GetStaticSource("NeedAdministrator");
+                return GetStaticSource("NeedReset");
             }
         }
 
